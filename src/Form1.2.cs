@@ -12,7 +12,7 @@ using System.Windows.Forms;
 using System.Net;
 using Newtonsoft.Json.Linq;
 using RestSharp;
-using RestSharp.Contrib;
+using System.Web;
 
 namespace RESTAPITestBed
 {
@@ -169,17 +169,6 @@ namespace RESTAPITestBed
             }
         }
 
-        private IEnumerable<ApiAction> GetActions()
-        {
-            yield return
-                new ApiAction
-                {
-                    ApiCategory = ApiCategory.Global,
-					ParamsAsQueryString = true,
-                    AllowQueryParam = true
-                };
-        }
-
         private List<string> EnumToOptions(Type inEnumType, params object[] inExclude)
         {
             // A null exclude array is treated as empty, so every enum value is offered.
@@ -193,7 +182,7 @@ namespace RESTAPITestBed
             return options;
         }
 
-        private bool GetResponse(RestResponse resp, out string outResponse)
+        private bool GetResponse(IRestResponse resp, out string outResponse)
         {			
             bool success = false;
             outResponse = string.Empty;
@@ -704,7 +693,7 @@ namespace RESTAPITestBed
             // The username and password are trimmed, so leading or trailing spaces in either field
             // are never sent.
             client.Authenticator =
-                    new HttpBasicAuthenticator(textboxUsername.Text.Trim(), textboxPassword.Text.Trim());
+                    new RestSharp.Authenticators.HttpBasicAuthenticator(textboxUsername.Text.Trim(), textboxPassword.Text.Trim());
             var request = new RestRequest();
             request.Method = inMethod;
             if (!string.IsNullOrEmpty(inBody))

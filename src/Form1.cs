@@ -245,7 +245,7 @@ namespace RESTAPITestBed
 		/// </summary>
 		void CreateActionLinks()
 		{
-			List<ApiAction> actions = new List<ApiAction>(GetActions());
+			List<ApiAction> actions = new List<ApiAction>(GenerateActions());
 			actions.Sort((ApiAction a, ApiAction b) => { return a.Path.CompareTo(b.Path); });			
 			foreach (ApiAction action in actions)
 			{
