@@ -54,7 +54,7 @@ namespace RESTAPITestBed
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.textValue);
             this.Controls.Add(this.textName);
-            this.Name = "NameValueEditor";
+            base.Name = "NameValueEditor";
             this.Size = new System.Drawing.Size(404, 24);
             this.ResumeLayout(false);
             this.PerformLayout();
