@@ -547,9 +547,8 @@ namespace RESTAPITestBed
             string userIDs = string.IsNullOrEmpty(textBoxUserIds_SurveyInterviewIDs.Text) ? string.Empty :
                 string.Format("UserIDs={0}", textBoxUserIds_SurveyInterviewIDs.Text);
 
-            // The group IDs are sent under the name "UserIDs".
             string groupIDs = string.IsNullOrEmpty(textBoxGroupIDs_SurveyInterviewIDs.Text) ? string.Empty :
-                string.Format("UserIDs={0}", textBoxGroupIDs_SurveyInterviewIDs.Text);
+                string.Format("GroupIDs={0}", textBoxGroupIDs_SurveyInterviewIDs.Text);
 
             DateTime dStart = DateTime.SpecifyKind(dateTimeDateStart_SurveyInterviewIDs.Value, DateTimeKind.Utc).Date;
 

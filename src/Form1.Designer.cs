@@ -9,7 +9,7 @@ namespace RESTAPITestBed
         {
             System.Collections.Generic.List<string> statuses = new System.Collections.Generic.List<string>();
 
-            foreach (var item in this.checkedListSubjectStatus_SurveyInterviewIDs.CheckedItems)
+            foreach (var item in this.mTaskBatchesInfo_Status.CheckedItems)
             {
                 statuses.Add(((int)(eTaskBatchStatus)Enum.Parse(typeof(eTaskBatchStatus), item.ToString(), true)).ToString());
             }

@@ -538,8 +538,7 @@ namespace RESTAPITestBed
 
 		/// <summary>
 		/// Like the download routine, but each batch reply is a JSON object. The first reply is
-		/// kept whole and the tokens of each later reply's last property are appended to its
-		/// subject list.
+		/// kept whole and the subjects of each later reply are appended to its subject list.
 		/// </summary>
 		void HandleExportInterviewsTest(string baseURL, bool inFirstParam)
 		{
@@ -567,10 +566,8 @@ namespace RESTAPITestBed
 								exportRes = cur;
 							else
 							{
-								JContainer subjList = (JContainer)exportRes["subjects"];
-								// cur.Last is the last property of the reply, so this depends on
-								// the subject list being the final member of each export object.
-								foreach (JToken newSubj in cur.Last)
+								JContainer subjList = (JContainer)exportRes["Subjects"];
+								foreach (JToken newSubj in cur["Subjects"])
 									subjList.Add(newSubj);
 							}
 							sublist.Clear();
@@ -590,7 +587,7 @@ namespace RESTAPITestBed
 							// The property name is looked up case-sensitively, so this string must
 							// match the name the reply actually uses.
 							JContainer subjList = (JContainer)exportRes["Subjects"];
-							foreach (JToken newSubj in cur.Last)
+							foreach (JToken newSubj in cur["Subjects"])
 								subjList.Add(newSubj);
 						}
 					}
