@@ -66,6 +66,20 @@ namespace RESTAPITestBed.Tests
         }
 
         [Fact]
+        public void GenericDatesCoverWholeDaysAndOptionsComeFromTheirList()
+        {
+            Run(form =>
+            {
+                Open(form, "/Account/GetUsageByPeriod (GET)");
+                ((DateTimePicker)Input(form, "StartDate")).Value = new DateTime(2020, 3, 5, 14, 0, 0);
+                ((DateTimePicker)Input(form, "EndDate")).Value = new DateTime(2020, 3, 6, 8, 0, 0);
+                ((ComboBox)Input(form, "GroupBy")).SelectedItem = "Week";
+                var query = Execute(form)["Query"];
+                Assert.Equal(new JObject { ["StartDate"] = "2020-03-05T00:00:00.0000000Z", ["EndDate"] = "2020-03-06T23:59:59.9990000Z", ["GroupBy"] = "Week" }, query);
+            });
+        }
+
+        [Fact]
         public void AddRowAppendsTheNameValueRowsToTheQuery()
         {
             Run(form =>
