@@ -166,15 +166,15 @@ namespace StandInApi
             return survey != null && inSubjectID % kSurveyFactor >= 1 && inSubjectID % kSurveyFactor <= (int)survey["Interviews"];
         }
 
-        private static string Pick(IEnumerable<JToken> inList, int inSubjectID)
+        private static JToken Pick(IEnumerable<JToken> inList, int inSubjectID)
         {
             var items = inList.ToList();
-            return items[(inSubjectID % kSurveyFactor - 1) % items.Count].ToString();
+            return items[(inSubjectID % kSurveyFactor - 1) % items.Count];
         }
 
         private string SurveyorOf(int inSubjectID)
         {
-            return Pick(SurveyOf(inSubjectID)["Surveyors"], inSubjectID);
+            return (string)Pick(SurveyOf(inSubjectID)["Surveyors"], inSubjectID);
         }
 
         /// <summary>
@@ -183,16 +183,16 @@ namespace StandInApi
         /// </summary>
         private JArray QuotasStatus(JObject inSurvey)
         {
-            var counts = new Dictionary<Tuple<string, string>, int>();
+            var counts = new Dictionary<Tuple<string, int>, int>();
             foreach (int id in SubjectIDs(inSurvey))
             {
                 foreach (JToken quota in inSurvey["Quotas"])
                 {
-                    var key = Tuple.Create(SurveyorOf(id), Pick(quota["Buckets"].Select(b => b["BucketID"]), id));
+                    var key = Tuple.Create(SurveyorOf(id), (int)Pick(quota["Buckets"].Select(b => b["BucketID"]), id));
                     counts[key] = (counts.ContainsKey(key) ? counts[key] : 0) + 1;
                 }
             }
-            return new JArray(counts.Select(c => new JObject { ["UserName"] = c.Key.Item1, ["BucketID"] = int.Parse(c.Key.Item2), ["Count"] = c.Value }));
+            return new JArray(counts.Select(c => new JObject { ["UserName"] = c.Key.Item1, ["BucketID"] = c.Key.Item2, ["Count"] = c.Value }));
         }
     }
 }
