@@ -143,20 +143,20 @@ namespace RESTAPITestBed
                         }
                     }
                 }
-                // If the action also allows designer query parameters, a second "?" part is
-                // appended after this one.
+                // If the action also allows designer query parameters, they continue this query
+                // after an "&".
                 if (qParams != null)
                     ret += "?" + qParams;
                 if (mCurrentAction.AllowQueryParam)
                 {
                     QueryParamDesigner qpd = controlButtonPanel.Controls[0] as QueryParamDesigner;
-                    StringBuilder s = new StringBuilder("?");
+                    StringBuilder s = new StringBuilder(qParams == null ? "?" : "&");
                     var parms = qpd.Parameters;
                     int cnt = 0;
                     foreach (KeyValuePair<string, string> p in qpd.Parameters)
                     {
-                        s.Append(HttpUtility.HtmlEncode(p.Key) + "=");
-                        s.Append(HttpUtility.HtmlEncode(p.Value ?? ""));
+                        s.Append(HttpUtility.UrlEncode(p.Key) + "=");
+                        s.Append(HttpUtility.UrlEncode(p.Value ?? ""));
                         ++cnt;
                         // An "&" goes between pairs only, never after the last pair. The count is
                         // compared with the same collection that is being enumerated.
@@ -476,8 +476,8 @@ namespace RESTAPITestBed
             {
                 qParams.Add(string.Format("Types={0}", mTasksInfo_TaskTypes));
             }
-            // This branch depends on the "Created" enable box but reads the completed-date picker
-            // and sends CompleteDateStart.
+            // The "Created" enable boxes belong to the completed-date pickers; this page has no
+            // created-date pickers, so these send CompleteDateStart and CompleteDateEnd.
             if (mTasksInfo_CreatedDateStart_Enable.Checked)
             {
                 DateTime dStart = DateTime.SpecifyKind(mTasksInfo_CompletedDateStart.Value, DateTimeKind.Utc).Date;

@@ -88,7 +88,7 @@ namespace RESTAPITestBed.Tests
                 Input(form, "storeID").Text = "7";
                 var designer = Get(form, "tabPageGeneratedLinks").Controls.OfType<QueryParamDesigner>().Single();
                 Assert.Equal("Column Values", designer.Title);
-                foreach (var pair in new[] { "City=Rome", "Size=3" })
+                foreach (var pair in new[] { "Home City=Rome & Co", "Size=3+1" })
                 {
                     ((Button)Get(form, "buttonAdd")).PerformClick();
                     var row = Get(form, "panelRows").Controls.Cast<NameValueEditor>().Last();
@@ -96,10 +96,10 @@ namespace RESTAPITestBed.Tests
                     row.Controls.Find("textName", false)[0].Text = pair.Split('=')[0];
                     row.Controls.Find("textValue", false)[0].Text = pair.Split('=')[1];
                 }
-                Assert.EndsWith("/SubjectStores/AddRow/7?City=Rome&Size=3", Preview(form));
+                Assert.EndsWith("/SubjectStores/AddRow/7?Home+City=Rome+%26+Co&Size=3%2b1", Preview(form));
                 var reply = Execute(form);
                 Assert.Equal("/SubjectStores/AddRow/7", reply["Path"]);
-                Assert.Equal(new JObject { ["City"] = "Rome", ["Size"] = "3" }, reply["Query"]);
+                Assert.Equal(new JObject { ["Home City"] = "Rome & Co", ["Size"] = "3+1" }, reply["Query"]);
             });
         }
 
