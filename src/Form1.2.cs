@@ -153,7 +153,7 @@ namespace RESTAPITestBed
                     StringBuilder s = new StringBuilder(qParams == null ? "?" : "&");
                     var parms = qpd.Parameters;
                     int cnt = 0;
-                    foreach (KeyValuePair<string, string> p in qpd.Parameters)
+                    foreach (KeyValuePair<string, string> p in parms)
                     {
                         s.Append(HttpUtility.UrlEncode(p.Key) + "=");
                         s.Append(HttpUtility.UrlEncode(p.Value ?? ""));
