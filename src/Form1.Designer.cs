@@ -5,7 +5,7 @@ namespace RESTAPITestBed
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
-        private void checkedListBox1_ItemCheck(object sender, System.Windows.Forms.ItemCheckEventArgs e)
+        private void mTaskBatchesInfo_Status_ItemCheck(object sender, System.Windows.Forms.ItemCheckEventArgs e)
         {
             System.Collections.Generic.List<string> statuses = new System.Collections.Generic.List<string>();
 
@@ -117,7 +117,7 @@ namespace RESTAPITestBed
             this.button1 = new System.Windows.Forms.Button();
             this.tabPageTaskBatchesInfo = new System.Windows.Forms.TabPage();
             this.label2 = new System.Windows.Forms.Label();
-            this.mTaskBatchesInfo_ExtRefNums = new System.Windows.Forms.TextBox();
+            this.mTaskBatchesInfo_ProjectIDs = new System.Windows.Forms.TextBox();
             this.label3 = new System.Windows.Forms.Label();
             this.mTaskBatchesInfo_UserIDs = new System.Windows.Forms.TextBox();
             this.label4 = new System.Windows.Forms.Label();
@@ -160,10 +160,10 @@ namespace RESTAPITestBed
             this.label23 = new System.Windows.Forms.Label();
             this.mTasksInfo_TaskType = new System.Windows.Forms.CheckedListBox();
             this.label24 = new System.Windows.Forms.Label();
-            this.mTasksInfo_CreatedDateStart_Enable = new System.Windows.Forms.CheckBox();
+            this.mTasksInfo_CompletedDateStart_Enable = new System.Windows.Forms.CheckBox();
             this.mTasksInfo_CompletedDateStart = new System.Windows.Forms.DateTimePicker();
             this.label25 = new System.Windows.Forms.Label();
-            this.mTasksInfo_CreatedDateEnd_Enable = new System.Windows.Forms.CheckBox();
+            this.mTasksInfo_CompletedDateEnd_Enable = new System.Windows.Forms.CheckBox();
             this.mTasksInfo_CompletedDateEnd = new System.Windows.Forms.DateTimePicker();
             this.label26 = new System.Windows.Forms.Label();
             this.mTasksInfo_DueDateStart_Enable = new System.Windows.Forms.CheckBox();
@@ -197,7 +197,7 @@ namespace RESTAPITestBed
             this.label37 = new System.Windows.Forms.Label();
             this.dateTimePicker_SubjectStatsEnd = new System.Windows.Forms.DateTimePicker();
             this.label38 = new System.Windows.Forms.Label();
-            this.checkedListBox__SubjectStatsStatus = new System.Windows.Forms.CheckedListBox();
+            this.checkedListBox_SubjectStatsStatus = new System.Windows.Forms.CheckedListBox();
             this.panel1.SuspendLayout();
             this.splitContainer1.Panel1.SuspendLayout();
             this.splitContainer1.Panel2.SuspendLayout();
@@ -810,7 +810,7 @@ namespace RESTAPITestBed
             // tabPageTaskBatchesInfo
             // 
             this.tabPageTaskBatchesInfo.Controls.Add(this.label2);
-            this.tabPageTaskBatchesInfo.Controls.Add(this.mTaskBatchesInfo_ExtRefNums);
+            this.tabPageTaskBatchesInfo.Controls.Add(this.mTaskBatchesInfo_ProjectIDs);
             this.tabPageTaskBatchesInfo.Controls.Add(this.label3);
             this.tabPageTaskBatchesInfo.Controls.Add(this.mTaskBatchesInfo_UserIDs);
             this.tabPageTaskBatchesInfo.Controls.Add(this.label4);
@@ -848,12 +848,12 @@ namespace RESTAPITestBed
             this.label2.TabIndex = 0;
             this.label2.Text = "Project IDs";
             // 
-            // mTaskBatchesInfo_ExtRefNums
+            // mTaskBatchesInfo_ProjectIDs
             // 
-            this.mTaskBatchesInfo_ExtRefNums.Location = new System.Drawing.Point(130, 6);
-            this.mTaskBatchesInfo_ExtRefNums.Name = "mTaskBatchesInfo_ExtRefNums";
-            this.mTaskBatchesInfo_ExtRefNums.Size = new System.Drawing.Size(220, 20);
-            this.mTaskBatchesInfo_ExtRefNums.TabIndex = 1;
+            this.mTaskBatchesInfo_ProjectIDs.Location = new System.Drawing.Point(130, 6);
+            this.mTaskBatchesInfo_ProjectIDs.Name = "mTaskBatchesInfo_ProjectIDs";
+            this.mTaskBatchesInfo_ProjectIDs.Size = new System.Drawing.Size(220, 20);
+            this.mTaskBatchesInfo_ProjectIDs.TabIndex = 1;
             // 
             // label3
             // 
@@ -924,7 +924,7 @@ namespace RESTAPITestBed
             this.mTaskBatchesInfo_Status.Name = "mTaskBatchesInfo_Status";
             this.mTaskBatchesInfo_Status.Size = new System.Drawing.Size(220, 49);
             this.mTaskBatchesInfo_Status.TabIndex = 9;
-            this.mTaskBatchesInfo_Status.ItemCheck += new System.Windows.Forms.ItemCheckEventHandler(this.checkedListBox1_ItemCheck);
+            this.mTaskBatchesInfo_Status.ItemCheck += new System.Windows.Forms.ItemCheckEventHandler(this.mTaskBatchesInfo_Status_ItemCheck);
             // 
             // label7
             // 
@@ -1057,10 +1057,10 @@ namespace RESTAPITestBed
             this.tabPageTasksInfo.Controls.Add(this.label23);
             this.tabPageTasksInfo.Controls.Add(this.mTasksInfo_TaskType);
             this.tabPageTasksInfo.Controls.Add(this.label24);
-            this.tabPageTasksInfo.Controls.Add(this.mTasksInfo_CreatedDateStart_Enable);
+            this.tabPageTasksInfo.Controls.Add(this.mTasksInfo_CompletedDateStart_Enable);
             this.tabPageTasksInfo.Controls.Add(this.mTasksInfo_CompletedDateStart);
             this.tabPageTasksInfo.Controls.Add(this.label25);
-            this.tabPageTasksInfo.Controls.Add(this.mTasksInfo_CreatedDateEnd_Enable);
+            this.tabPageTasksInfo.Controls.Add(this.mTasksInfo_CompletedDateEnd_Enable);
             this.tabPageTasksInfo.Controls.Add(this.mTasksInfo_CompletedDateEnd);
             this.tabPageTasksInfo.Controls.Add(this.label26);
             this.tabPageTasksInfo.Controls.Add(this.mTasksInfo_DueDateStart_Enable);
@@ -1264,15 +1264,15 @@ namespace RESTAPITestBed
             this.label24.TabIndex = 20;
             this.label24.Text = "Completed Date Start";
             // 
-            // mTasksInfo_CreatedDateStart_Enable
+            // mTasksInfo_CompletedDateStart_Enable
             // 
-            this.mTasksInfo_CreatedDateStart_Enable.AutoSize = true;
-            this.mTasksInfo_CreatedDateStart_Enable.Location = new System.Drawing.Point(510, 206);
-            this.mTasksInfo_CreatedDateStart_Enable.Name = "mTasksInfo_CreatedDateStart_Enable";
-            this.mTasksInfo_CreatedDateStart_Enable.Size = new System.Drawing.Size(15, 14);
-            this.mTasksInfo_CreatedDateStart_Enable.TabIndex = 21;
-            this.mTasksInfo_CreatedDateStart_Enable.UseVisualStyleBackColor = true;
-            this.mTasksInfo_CreatedDateStart_Enable.CheckedChanged += new System.EventHandler(this.mTasksInfo_CreatedDateStart_Enable_CheckedChanged);
+            this.mTasksInfo_CompletedDateStart_Enable.AutoSize = true;
+            this.mTasksInfo_CompletedDateStart_Enable.Location = new System.Drawing.Point(510, 206);
+            this.mTasksInfo_CompletedDateStart_Enable.Name = "mTasksInfo_CompletedDateStart_Enable";
+            this.mTasksInfo_CompletedDateStart_Enable.Size = new System.Drawing.Size(15, 14);
+            this.mTasksInfo_CompletedDateStart_Enable.TabIndex = 21;
+            this.mTasksInfo_CompletedDateStart_Enable.UseVisualStyleBackColor = true;
+            this.mTasksInfo_CompletedDateStart_Enable.CheckedChanged += new System.EventHandler(this.mTasksInfo_CompletedDateStart_Enable_CheckedChanged);
             // 
             // mTasksInfo_CompletedDateStart
             // 
@@ -1291,15 +1291,15 @@ namespace RESTAPITestBed
             this.label25.TabIndex = 23;
             this.label25.Text = "Completed Date End";
             // 
-            // mTasksInfo_CreatedDateEnd_Enable
+            // mTasksInfo_CompletedDateEnd_Enable
             // 
-            this.mTasksInfo_CreatedDateEnd_Enable.AutoSize = true;
-            this.mTasksInfo_CreatedDateEnd_Enable.Location = new System.Drawing.Point(510, 232);
-            this.mTasksInfo_CreatedDateEnd_Enable.Name = "mTasksInfo_CreatedDateEnd_Enable";
-            this.mTasksInfo_CreatedDateEnd_Enable.Size = new System.Drawing.Size(15, 14);
-            this.mTasksInfo_CreatedDateEnd_Enable.TabIndex = 24;
-            this.mTasksInfo_CreatedDateEnd_Enable.UseVisualStyleBackColor = true;
-            this.mTasksInfo_CreatedDateEnd_Enable.CheckedChanged += new System.EventHandler(this.mTasksInfo_CreatedDateEnd_Enable_CheckedChanged);
+            this.mTasksInfo_CompletedDateEnd_Enable.AutoSize = true;
+            this.mTasksInfo_CompletedDateEnd_Enable.Location = new System.Drawing.Point(510, 232);
+            this.mTasksInfo_CompletedDateEnd_Enable.Name = "mTasksInfo_CompletedDateEnd_Enable";
+            this.mTasksInfo_CompletedDateEnd_Enable.Size = new System.Drawing.Size(15, 14);
+            this.mTasksInfo_CompletedDateEnd_Enable.TabIndex = 24;
+            this.mTasksInfo_CompletedDateEnd_Enable.UseVisualStyleBackColor = true;
+            this.mTasksInfo_CompletedDateEnd_Enable.CheckedChanged += new System.EventHandler(this.mTasksInfo_CompletedDateEnd_Enable_CheckedChanged);
             // 
             // mTasksInfo_CompletedDateEnd
             // 
@@ -1404,7 +1404,7 @@ namespace RESTAPITestBed
             this.surveyHeader_SurveyMode.Name = "surveyHeader_SurveyMode";
             this.surveyHeader_SurveyMode.Size = new System.Drawing.Size(200, 64);
             this.surveyHeader_SurveyMode.TabIndex = 1;
-            this.surveyHeader_SurveyMode.ItemCheck += new System.Windows.Forms.ItemCheckEventHandler(this.CheckedListBox1_ItemCheck_1);
+            this.surveyHeader_SurveyMode.ItemCheck += new System.Windows.Forms.ItemCheckEventHandler(this.surveyHeader_SurveyMode_ItemCheck);
             // 
             // label40
             // 
@@ -1498,7 +1498,7 @@ namespace RESTAPITestBed
             this.tabPageSubjectStats.Controls.Add(this.label37);
             this.tabPageSubjectStats.Controls.Add(this.dateTimePicker_SubjectStatsEnd);
             this.tabPageSubjectStats.Controls.Add(this.label38);
-            this.tabPageSubjectStats.Controls.Add(this.checkedListBox__SubjectStatsStatus);
+            this.tabPageSubjectStats.Controls.Add(this.checkedListBox_SubjectStatsStatus);
             this.tabPageSubjectStats.Location = new System.Drawing.Point(4, 22);
             this.tabPageSubjectStats.Name = "tabPageSubjectStats";
             this.tabPageSubjectStats.Padding = new System.Windows.Forms.Padding(3);
@@ -1652,11 +1652,11 @@ namespace RESTAPITestBed
             this.label38.TabIndex = 14;
             this.label38.Text = "Subject Status";
             // 
-            // checkedListBox__SubjectStatsStatus
+            // checkedListBox_SubjectStatsStatus
             // 
-            this.checkedListBox__SubjectStatsStatus.CheckOnClick = true;
-            this.checkedListBox__SubjectStatsStatus.FormattingEnabled = true;
-            this.checkedListBox__SubjectStatsStatus.Items.AddRange(new object[] {
+            this.checkedListBox_SubjectStatsStatus.CheckOnClick = true;
+            this.checkedListBox_SubjectStatsStatus.FormattingEnabled = true;
+            this.checkedListBox_SubjectStatsStatus.Items.AddRange(new object[] {
             "ObservationGood",
             "InternalProcess1",
             "InternalProcess2",
@@ -1670,11 +1670,11 @@ namespace RESTAPITestBed
             "InternalApproved",
             "ObserverHandling",
             "FilledByNonAssignedSurveyor"});
-            this.checkedListBox__SubjectStatsStatus.Location = new System.Drawing.Point(470, 6);
-            this.checkedListBox__SubjectStatsStatus.Name = "checkedListBox__SubjectStatsStatus";
-            this.checkedListBox__SubjectStatsStatus.Size = new System.Drawing.Size(200, 199);
-            this.checkedListBox__SubjectStatsStatus.TabIndex = 15;
-            this.checkedListBox__SubjectStatsStatus.ItemCheck += new System.Windows.Forms.ItemCheckEventHandler(this.checkedListSubjectStatus_ItemCheck);
+            this.checkedListBox_SubjectStatsStatus.Location = new System.Drawing.Point(470, 6);
+            this.checkedListBox_SubjectStatsStatus.Name = "checkedListBox_SubjectStatsStatus";
+            this.checkedListBox_SubjectStatsStatus.Size = new System.Drawing.Size(200, 199);
+            this.checkedListBox_SubjectStatsStatus.TabIndex = 15;
+            this.checkedListBox_SubjectStatsStatus.ItemCheck += new System.Windows.Forms.ItemCheckEventHandler(this.checkedListSubjectStatus_ItemCheck);
             // 
             // Form1
             // 
@@ -1740,15 +1740,15 @@ namespace RESTAPITestBed
             UpdatePreviewUrl();
         }
 
-        private void mTasksInfo_CreatedDateStart_Enable_CheckedChanged(object sender, EventArgs e)
+        private void mTasksInfo_CompletedDateStart_Enable_CheckedChanged(object sender, EventArgs e)
         {
-            mTasksInfo_CompletedDateStart.Enabled = mTasksInfo_CreatedDateStart_Enable.Checked;
+            mTasksInfo_CompletedDateStart.Enabled = mTasksInfo_CompletedDateStart_Enable.Checked;
             UpdatePreviewUrl();
         }
 
-        private void mTasksInfo_CreatedDateEnd_Enable_CheckedChanged(object sender, EventArgs e)
+        private void mTasksInfo_CompletedDateEnd_Enable_CheckedChanged(object sender, EventArgs e)
         {
-            mTasksInfo_CompletedDateEnd.Enabled = mTasksInfo_CreatedDateEnd_Enable.Checked;
+            mTasksInfo_CompletedDateEnd.Enabled = mTasksInfo_CompletedDateEnd_Enable.Checked;
             UpdatePreviewUrl();
         }
 
@@ -1837,7 +1837,7 @@ namespace RESTAPITestBed
             this.button1.Enabled = false;
         }
 
-        private void CheckedListBox1_ItemCheck_1(object sender, ItemCheckEventArgs e)
+        private void surveyHeader_SurveyMode_ItemCheck(object sender, ItemCheckEventArgs e)
         {
             System.Collections.Generic.List<int> SurveyModes = new System.Collections.Generic.List<int>();
 

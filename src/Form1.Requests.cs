@@ -322,12 +322,12 @@ namespace RESTAPITestBed
             // are optional.
             outIsValid = false;
             // string projectIDs  string userIDs string names string locationStoreIDs string statuses datetime createdDateStart datetime createdDateEnd datetime completedDateStart datetime completedDateEnd
-            if (string.IsNullOrEmpty(mTaskBatchesInfo_ExtRefNums.Text) == false)
+            if (string.IsNullOrEmpty(mTaskBatchesInfo_ProjectIDs.Text) == false)
             {
                 outIsValid = true;
                 // Text filters are inserted as typed, without URL encoding. Commas or spaces in a
                 // list reach the server raw.
-                qParams.Add(string.Format("ProjectIDs={0}", mTaskBatchesInfo_ExtRefNums.Text));
+                qParams.Add(string.Format("ProjectIDs={0}", mTaskBatchesInfo_ProjectIDs.Text));
             }
             if (string.IsNullOrEmpty(mTaskBatchesInfo_UserIDs.Text) == false)
             {
@@ -476,14 +476,12 @@ namespace RESTAPITestBed
             {
                 qParams.Add(string.Format("Types={0}", mTasksInfo_TaskTypes));
             }
-            // The "Created" enable boxes belong to the completed-date pickers; this page has no
-            // created-date pickers, so these send CompleteDateStart and CompleteDateEnd.
-            if (mTasksInfo_CreatedDateStart_Enable.Checked)
+            if (mTasksInfo_CompletedDateStart_Enable.Checked)
             {
                 DateTime dStart = DateTime.SpecifyKind(mTasksInfo_CompletedDateStart.Value, DateTimeKind.Utc).Date;
                 qParams.Add(string.Format("CompleteDateStart={0}", HttpUtility.UrlEncode(dStart.ToString("o"))));
             }
-            if (mTasksInfo_CreatedDateEnd_Enable.Checked)
+            if (mTasksInfo_CompletedDateEnd_Enable.Checked)
             {
 				var dateval = mTasksInfo_CompletedDateEnd.Value;
 				dateval = DateTime.SpecifyKind(dateval.Date, DateTimeKind.Utc);

@@ -97,7 +97,7 @@ namespace RESTAPITestBed
 		private TextBox mTaskBatchesInfo_LocationStoreIDs;
 		private Label label6;
 		private TextBox mTaskBatchesInfo_Names;
-		private TextBox mTaskBatchesInfo_ExtRefNums;
+		private TextBox mTaskBatchesInfo_ProjectIDs;
 		private TextBox mTaskBatchesInfo_UserIDs;
 		private Label label5;
 		private DateTimePicker mTaskBatchesInfo_CompletedDateStart;
@@ -114,8 +114,8 @@ namespace RESTAPITestBed
 		private TabPage tabPageTasksInfo;
 		private CheckBox mTasksInfo_DueDateEnd_Enable;
 		private CheckBox mTasksInfo_DueDateStart_Enable;
-		private CheckBox mTasksInfo_CreatedDateEnd_Enable;
-		private CheckBox mTasksInfo_CreatedDateStart_Enable;
+		private CheckBox mTasksInfo_CompletedDateEnd_Enable;
+		private CheckBox mTasksInfo_CompletedDateStart_Enable;
 		private Label label13;
 		private CheckedListBox mTasksInfo_TaskStatus;
 		private Label label14;
@@ -163,7 +163,7 @@ namespace RESTAPITestBed
 		private Label label33;
 		private DateTimePicker dateTimePicker_SubjectStatsStart;
 		private Label label34;
-		private CheckedListBox checkedListBox__SubjectStatsStatus;
+		private CheckedListBox checkedListBox_SubjectStatsStatus;
 		private DateTimePicker dateTimePicker_SubjectStatsEnd;
 		private ComboBox comboBox_SubjectStatsDateMode;
 		private Label label35;
@@ -350,14 +350,14 @@ namespace RESTAPITestBed
 				}
 				else if (param.Type == typeof(bool))
 				{
-					CheckBox combo = new CheckBox();
+					CheckBox check = new CheckBox();
 					// An optional bool starts as Indeterminate with three states, which leaves it
 					// distinct from an explicit true or false; a required bool has only two states
 					// and starts unchecked.
-					combo.CheckState = (param.IsOptional ? CheckState.Indeterminate : CheckState.Unchecked);
-					combo.ThreeState = param.IsOptional;
-					combo.CheckStateChanged += OnInputChanged;
-					valueInput = combo;
+					check.CheckState = (param.IsOptional ? CheckState.Indeterminate : CheckState.Unchecked);
+					check.ThreeState = param.IsOptional;
+					check.CheckStateChanged += OnInputChanged;
+					valueInput = check;
 				}
 				else if (param.Type == typeof(DateTime))
 				{

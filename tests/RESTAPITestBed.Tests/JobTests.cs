@@ -127,7 +127,7 @@ namespace RESTAPITestBed.Tests
             Run(form =>
             {
                 Open(form, "/Tasks/TaskBatchesIDs (GET)");
-                Get(form, "mTaskBatchesInfo_ExtRefNums").Text = "p1";
+                Get(form, "mTaskBatchesInfo_ProjectIDs").Text = "p1";
                 Get(form, "mTaskBatchesInfo_Names").Text = "Batch";
                 ((CheckBox)Get(form, "mTaskBatchesInfo_CreatedDateEnd_Enable")).Checked = true;
                 Assert.True(Get(form, "mTaskBatchesInfo_CreatedDateEnd").Enabled);

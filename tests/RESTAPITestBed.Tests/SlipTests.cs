@@ -14,7 +14,7 @@ namespace RESTAPITestBed.Tests
             {
                 Check(form, "checkedListSubjectStatus_SurveyInterviewIDs", "ObservationGood");
                 Open(form, "/Tasks/TaskBatchesIDs (GET)");
-                Get(form, "mTaskBatchesInfo_ExtRefNums").Text = "p1";
+                Get(form, "mTaskBatchesInfo_ProjectIDs").Text = "p1";
                 Check(form, "mTaskBatchesInfo_Status", "Active", "NonActive");
                 Assert.Equal("0,1", Execute(form)["Query"]["Status"]);
             });
