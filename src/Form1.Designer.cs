@@ -14,7 +14,7 @@ namespace RESTAPITestBed
                 statuses.Add(((int)(eTaskBatchStatus)Enum.Parse(typeof(eTaskBatchStatus), item.ToString(), true)).ToString());
             }
 
-            string changedItem = ((System.Collections.IList)(this.mTaskBatchesInfo_Status.Items))[e.Index].ToString();
+            string changedItem = this.mTaskBatchesInfo_Status.Items[e.Index].ToString();
 
 
             if (e.NewValue == System.Windows.Forms.CheckState.Checked)
@@ -27,7 +27,7 @@ namespace RESTAPITestBed
             }
             if (statuses.Count > 0)
             {
-                mTaskBatchesInfo_Statuses = System.String.Join(",", statuses.ToArray()); ;
+                mTaskBatchesInfo_Statuses = System.String.Join(",", statuses.ToArray());
             }
             else
             {
@@ -1776,7 +1776,7 @@ namespace RESTAPITestBed
             }
 
 
-            string changedItem = ((System.Collections.IList)(this.mTasksInfo_TaskType.Items))[e.Index].ToString();
+            string changedItem = this.mTasksInfo_TaskType.Items[e.Index].ToString();
 
 
             //prime our list with the changed item
@@ -1791,7 +1791,7 @@ namespace RESTAPITestBed
 
             if (taskTypes.Count > 0)
             {
-                mTasksInfo_TaskTypes = System.String.Join(",", taskTypes.ToArray()); ;
+                mTasksInfo_TaskTypes = System.String.Join(",", taskTypes.ToArray());
             }
             else
             {
@@ -1811,7 +1811,7 @@ namespace RESTAPITestBed
             }
 
 
-            string changedItem = ((System.Collections.IList)(this.mTasksInfo_TaskStatus.Items))[e.Index].ToString();
+            string changedItem = this.mTasksInfo_TaskStatus.Items[e.Index].ToString();
 
             if (e.NewValue == System.Windows.Forms.CheckState.Checked)
             {
@@ -1823,7 +1823,7 @@ namespace RESTAPITestBed
             }
             if (statuses.Count > 0)
             {
-                mTasksInfo_TaskStatuses = System.String.Join(",", statuses.ToArray()); ;
+                mTasksInfo_TaskStatuses = System.String.Join(",", statuses.ToArray());
             }
             else
             {
@@ -1861,7 +1861,7 @@ namespace RESTAPITestBed
             // See if we should concatenate any values
             if (SurveyModes.Count > 0)
             {
-                mSurveyHeader_SurveyModes = SurveyModes.ToArray(); ;
+                mSurveyHeader_SurveyModes = SurveyModes.ToArray();
             }
             else
             {

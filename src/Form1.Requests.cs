@@ -41,7 +41,6 @@ namespace RESTAPITestBed
             {
                 // we need to loop backwards, so we handle the query parameter correctly
                 isValid = true;
-                Control controlButtonPanel = tabPageGeneratedLinks;
                 string ret = textboxServerURL.Text + "/" + mCurrentAction.Path;
                 string qParams = null;
                 for (int i = 0; i < mCurrentAction.Parameters.Length; ++i)
@@ -58,7 +57,7 @@ namespace RESTAPITestBed
 
                     // Each parameter panel keeps its input control at position 1, and this cast
                     // assumes that layout. A panel without a second control throws here.
-                    Control c = (controlButtonPanel.Controls[controlIndex] as Panel).Controls[1];
+                    Control c = (tabPageGeneratedLinks.Controls[controlIndex] as Panel).Controls[1];
                     string paramValue;
                     if (c is CheckBox)
                     {
@@ -149,7 +148,7 @@ namespace RESTAPITestBed
                     ret += "?" + qParams;
                 if (mCurrentAction.AllowQueryParam)
                 {
-                    QueryParamDesigner qpd = controlButtonPanel.Controls[0] as QueryParamDesigner;
+                    QueryParamDesigner qpd = tabPageGeneratedLinks.Controls[0] as QueryParamDesigner;
                     StringBuilder s = new StringBuilder(qParams == null ? "?" : "&");
                     var parms = qpd.Parameters;
                     int cnt = 0;
@@ -282,7 +281,7 @@ namespace RESTAPITestBed
             // During ItemCheck, CheckedItems still holds the state before the change. The item
             // being toggled is therefore added or removed by hand below, using e.NewValue.
             foreach(object o in clb.CheckedItems)
-                statuses.Add(((int)eSubjectStatus.Parse(typeof(eSubjectStatus), o.ToString(), true)).ToString());
+                statuses.Add(((int)Enum.Parse(typeof(eSubjectStatus), o.ToString(), true)).ToString());
 
             string toAdd = clb.Items[e.Index].ToString();
 
@@ -290,11 +289,11 @@ namespace RESTAPITestBed
             {
                 // This cannot duplicate the value, because an item becoming checked was not in
                 // CheckedItems yet.
-                statuses.Add(((int)eSubjectStatus.Parse(typeof(eSubjectStatus), toAdd, true)).ToString());
+                statuses.Add(((int)Enum.Parse(typeof(eSubjectStatus), toAdd, true)).ToString());
             }
             else
             {
-                statuses.Remove(((int)eSubjectStatus.Parse(typeof(eSubjectStatus), toAdd, true)).ToString());
+                statuses.Remove(((int)Enum.Parse(typeof(eSubjectStatus), toAdd, true)).ToString());
             }
 
             if (statuses.Count > 0)
