@@ -9,7 +9,7 @@ using static RESTAPITestBed.Tests.Bench;
 
 namespace RESTAPITestBed.Tests
 {
-    public class JobTests
+    public class FeatureTests
     {
         [Fact]
         public void GenericCallSendsPathAuthAndAcceptOfTheOutputType()

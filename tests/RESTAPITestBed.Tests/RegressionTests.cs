@@ -5,7 +5,7 @@ using static RESTAPITestBed.Tests.Bench;
 
 namespace RESTAPITestBed.Tests
 {
-    public class SlipTests
+    public class RegressionTests
     {
         [Fact]
         public void TaskBatchStatusesComeFromTheirOwnList()
