@@ -259,7 +259,7 @@ namespace RESTAPITestBed
             }
         }
 
-        #region Survey Interview Ids
+        #region Subject Statuses
 
         private void textboxServerURL_TextChanged(object sender, EventArgs e)
         {
